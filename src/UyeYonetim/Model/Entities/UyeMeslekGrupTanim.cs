@@ -1,0 +1,15 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.UyeYonetim.Model.Entities
+{
+    [Table("TblUyeMeslekGrupTanim")]
+    public class UyeMeslekGrupTanim : ModelBase
+    {
+        [IndexKey(IndexName = "Kod", Order = 0, IsUnique = true, IsletmeKontrol = true)]
+        public string Kod { get; set; }
+
+        [IndexKey(IndexName = "Ad", Order = 0, IsUnique = true, IsletmeKontrol = true)]
+        public string Adi { get; set; }
+    }
+}

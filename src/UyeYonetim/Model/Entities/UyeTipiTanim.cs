@@ -1,0 +1,14 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.UyeYonetim.Model.Entities
+{
+    [Table("TblUyeTipiTanim")]
+    public class UyeTipiTanim : ModelBase
+    {
+        public string Kod { get; set; }
+
+        [IndexKey(IndexName = "Ad", Order = 0, IsUnique = true, IsletmeKontrol = true)]
+        public string Adi { get; set; }
+    }
+}
