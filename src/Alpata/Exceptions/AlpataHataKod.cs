@@ -1,0 +1,6 @@
+namespace Alpata.Exceptions
+{
+    public class AlpataHataKod
+    {
+    }
+}

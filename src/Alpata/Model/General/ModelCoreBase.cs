@@ -1,0 +1,7 @@
+namespace Alpata.Model.General
+{
+    public class ModelCoreBase
+    {
+        public long Id { get; set; }
+    }
+}
