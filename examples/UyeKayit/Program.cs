@@ -28,7 +28,7 @@ namespace UyeKayit
                 return 1;
             }
 
-            using var connection = new SqliteConnection($"Data Source={args[0]}");
+            using var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = args[0] }.ToString());
             using var context = new UyeKayitContext(connection);
             context.Database.EnsureCreated();
             context.Add(uye);

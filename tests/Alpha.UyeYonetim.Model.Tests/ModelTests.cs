@@ -52,5 +52,23 @@ namespace Alpha.UyeYonetim.Model.Tests
                 Assert.Equal(tarih, context.Set<VwUyeUyeTanim>().Single().KayitTarihi);
             }
         }
+
+        [Fact]
+        public void NewRecordsAreSavedWithTheirDefaultValues()
+        {
+            using var connection = new SqliteConnection("Data Source=:memory:");
+            connection.Open();
+            using (var context = new UyeKayitContext(connection))
+            {
+                context.Database.EnsureCreated();
+                context.Add(new UyeModuTanim { Kod = "01", Adi = "Asil" });
+                context.SaveChanges();
+            }
+
+            using (var context = new UyeKayitContext(connection))
+            {
+                Assert.False(context.Set<UyeModuTanim>().Single().TahakukOlsun);
+            }
+        }
     }
 }

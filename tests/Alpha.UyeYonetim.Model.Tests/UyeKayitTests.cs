@@ -11,7 +11,10 @@ namespace Alpha.UyeYonetim.Model.Tests
 {
     public class UyeKayitTests : IDisposable
     {
-        private readonly string _dbFile = Path.Combine(Path.GetTempPath(), $"uyeler-{Guid.NewGuid()}.db");
+        // The ';' in the file name must reach SQLite as part of the name, not as a connection string keyword.
+        private readonly string _dbFile = Path.Combine(Path.GetTempPath(), $"uyeler;{Guid.NewGuid()}.db");
+
+        private SqliteConnection Connection() => new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = _dbFile }.ToString());
 
         public void Dispose()
         {
@@ -48,6 +51,9 @@ namespace Alpha.UyeYonetim.Model.Tests
                 $"1\t1001\tAk Gıda Ltd.\t{bugun}\tMevlana Cd. 5 Konya",
                 $"2\t1002\tBey Tekstil A.Ş.\t{bugun}",
             }, lines);
+            using var connection = Connection();
+            using var context = new UyeKayitContext(connection);
+            Assert.All(context.Set<UyeTanim>(), uye => Assert.True(uye.UyeMi));
         }
 
         [Fact]
@@ -57,7 +63,7 @@ namespace Alpha.UyeYonetim.Model.Tests
 
             Assert.Equal(1, exitCode);
             Assert.Equal(new[] { "The FirmaUnvani field is required." }, lines);
-            using var connection = new SqliteConnection($"Data Source={_dbFile}");
+            using var connection = Connection();
             using var context = new UyeKayitContext(connection);
             context.Database.EnsureCreated();
             Assert.Empty(context.Set<UyeTanim>());

@@ -12,7 +12,7 @@ namespace Alpha.UyeYonetim.Model.Entities
         public string Adi { get; set; }
 
         [DefaultValue(false)]
-        public bool? TahakukOlsun { get; set; }
+        public bool? TahakukOlsun { get; set; } = false;
 
         [NotMapped]
         public int TahakukDeger { get; set; }

@@ -83,6 +83,6 @@ namespace Alpha.UyeYonetim.Model.Entities
         public string SubeAdi { get; set; }
 
         [DefaultValue(true)]
-        public bool UyeMi { get; set; }
+        public bool UyeMi { get; set; } = true;
     }
 }
